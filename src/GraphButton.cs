@@ -1,0 +1,58 @@
+using System;
+using System.Windows.Forms;
+
+public class GraphButton : RadioButton
+{
+	public GraphButton(string buttonName, EventHandler onButtonClick, ToolTip toolTip)
+	{
+		try
+		{
+			AutoSize = true;
+			Padding zeroPadding = new Padding(0);
+			Margin = zeroPadding;
+
+			//initialize a button
+			Appearance = Appearance.Button;
+			Anchor = AnchorStyles.Left | AnchorStyles.Right;
+			Name = buttonName;
+			Text = " ";
+			TabStop = false;
+			// The handler runs on every Checked change, both when selected and deselected.
+			CheckedChanged += onButtonClick;
+
+			toolTip.SetToolTip(this, buttonName);
+		}
+		catch
+		{
+			// If any setup step throws, the partly built control is disposed before the exception
+			// is rethrown, since the caller never receives a reference to release it.
+			Dispose();
+			throw;
+		}
+	}
+
+	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+	protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+	{
+		if (disposing)
+			try
+			{
+				ReleaseResources();
+				return;
+			}
+			finally
+			{
+				// Runs even after the early return, so the base control is always released when
+				// disposing.
+				base.Dispose(true);
+			}
+
+		base.Dispose(false);
+	return;
+}
+
+	private void ReleaseResources()
+	{
+	return;
+	}
+}
