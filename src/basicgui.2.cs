@@ -279,7 +279,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         // The combo box starts with the same relative path loaded into the picture box, so the
         // preview and selection agree at startup; the path resolves against the process working
         // directory.
-        setTexturePathTextbox.Items.Add("Arts\\default_texture.bmp");
+        setTexturePathTextbox.Items.Add("Arts/default_texture.bmp");
         // Setting SelectedIndex before attaching the handler keeps this initial selection from
         // firing setTextureSelectedIndexChanged.
         setTexturePathTextbox.SelectedIndex = 0;
@@ -374,7 +374,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.setTextureShowImgPictureBox.TabStop = false;
         // Loaded from a fixed relative path at construction; if the file is missing, Bitmap throws
         // and the panel is never built.
-        this.setTextureShowImgPictureBox.Image = new System.Drawing.Bitmap("Arts\\default_texture.bmp");
+        this.setTextureShowImgPictureBox.Image = new System.Drawing.Bitmap("Arts/default_texture.bmp");
         this.setTextureShowImgPictureBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.setTexturePictureBox_MouseClick);
         // The Paint hook lets a derived form draw the picked UV sample point over the image.
         this.setTextureShowImgPictureBox.Paint += new System.Windows.Forms.PaintEventHandler(this.setTexturePictureBox_Paint);
