@@ -84,7 +84,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         // box width.
         this.selfDrivingSimulatorIPGrid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
         this.selfDrivingSimulatorIPGrid.Controls.Add(this.selfDrivingSimulatorIPTextBox, 0, 0);
-        this.selfDrivingSimulatorIPGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.selfDrivingSimulatorIPGrid.Dock = System.Windows.Forms.DockStyle.Top;
         this.selfDrivingSimulatorIPGrid.RowCount = 1;
 
         // set IP properties in textbox
@@ -111,7 +111,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.selfDrivingSimulatorPortGrid.ColumnCount = 1;
         this.selfDrivingSimulatorPortGrid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
         this.selfDrivingSimulatorPortGrid.Controls.Add(this.selfDrivingSimulatorPortTextBox, 0, 0);
-        this.selfDrivingSimulatorPortGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.selfDrivingSimulatorPortGrid.Dock = System.Windows.Forms.DockStyle.Top;
         this.selfDrivingSimulatorPortGrid.RowCount = 1;
 
         // set port properties in textbox
