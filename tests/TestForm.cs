@@ -19,9 +19,29 @@ class TestForm : WindowsCsharpGUIapp4TV2.basicGui
         MainMenuStrip.Items.Cast<ToolStripItem>().Single(item => item.Text == menuText).PerformClick();
     }
 
-    public templateEditPanel NodePanel { get { return nodeInforPanel; } }
-    public templateEditPanel ElemPanel { get { return elemInforPanel; } }
-    public templateEditPanel ScreenSizePanel { get { return screenSizePanel; } }
-    public templateEditPanel SimulatorPanel { get { return selfDrivingSimulatorPanel; } }
-    public templateEditPanel TexturePanel { get { return setTexturePanel; } }
+    public string ErrorOf(Control control) => errorProvider.GetError(control);
+
+    public templateEditPanel NodePanel => nodeInforPanel;
+    public Button NodeClearButton => nodeInfor_buttonClear;
+    public DataGridView NodeGrid => nodeInfor_dataGridResults;
+    public templateEditPanel ElemPanel => elemInforPanel;
+    public Button ElemClearButton => elemInfor_buttonClear;
+    public DataGridView ElemGrid => elemInfor_dataGridResults;
+    public templateEditPanel ScreenSizePanel => screenSizePanel;
+    public TextBox WidthBox => screenSizeWidthTextBox;
+    public TextBox HeightBox => screenSizeHeightTextBox;
+    public templateEditPanel SimulatorPanel => selfDrivingSimulatorPanel;
+    public TextBox IPBox => selfDrivingSimulatorIPTextBox;
+    public TextBox PortBox => selfDrivingSimulatorPortTextBox;
+    public Button StartStopButton => selfDrivingSimulatorStartStopButton;
+    public templateEditPanel TexturePanel => setTexturePanel;
+    public ComboBox TexturePaths => setTexturePathTextbox;
+    public PictureBox TexturePicture => setTextureShowImgPictureBox;
+    public TextBox UBox => setTextureTextboxU;
+    public TextBox VBox => setTextureTextboxV;
+
+    public void ClickTexture(int x, int y)
+    {
+        setTexturePictureBox_MouseClick(setTextureShowImgPictureBox, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+    }
 }
