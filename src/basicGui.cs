@@ -157,6 +157,7 @@ public partial class basicGui : System.Windows.Forms.Form
             this.nodeInforLayoutPanel.PerformLayout();
             this.nodeInfor_groupBox2.ResumeLayout(false);
             this.nodeInfor_groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nodeInfor_dataGridResults)).EndInit();
             
         }
     }
@@ -313,6 +314,7 @@ public partial class basicGui : System.Windows.Forms.Form
             this.elemInforLayoutPanel.PerformLayout();
             this.elemInfor_groupBox2.ResumeLayout(false);
             this.elemInfor_groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.elemInfor_dataGridResults)).EndInit();
             
         }
     }

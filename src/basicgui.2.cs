@@ -456,6 +456,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.setTextureAssignUVGrid.PerformLayout();
         this.setTextureAssignTextureGrid.ResumeLayout(false);
         this.setTextureAssignTextureGrid.PerformLayout();
+        ((System.ComponentModel.ISupportInitialize)this.setTextureShowImgPictureBox).EndInit();
     }
     /// <summary>
     /// With this attribute, corrupted-state exceptions thrown while releasing resources reach the

@@ -127,8 +127,6 @@ namespace WindowsCsharpGUIapp4TV2
             Image oldTexture = setTextureShowImgPictureBox.Image;
             setTextureShowImgPictureBox.Image = texture;
             oldTexture.Dispose();
-            // Mono's PictureBox does not repaint by itself when its Image changes.
-            setTextureShowImgPictureBox.Invalidate();
         }
 
         /// <summary>
