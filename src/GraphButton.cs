@@ -8,8 +8,7 @@ public class GraphButton : RadioButton
 		try
 		{
 			AutoSize = true;
-			Padding zeroPadding = new Padding(0);
-			Margin = zeroPadding;
+			Margin = new Padding(0);
 
 			//initialize a button
 			Appearance = Appearance.Button;
@@ -32,7 +31,7 @@ public class GraphButton : RadioButton
 	}
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-	protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+	protected override void Dispose(bool disposing)
 	{
 		if (disposing)
 			try
@@ -48,11 +47,9 @@ public class GraphButton : RadioButton
 			}
 
 		base.Dispose(false);
-	return;
-}
+	}
 
 	private void ReleaseResources()
 	{
-	return;
 	}
 }
