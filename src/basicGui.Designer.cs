@@ -232,5 +232,5 @@ public partial class basicGui : System.Windows.Forms.Form
     protected System.Windows.Forms.Label setTextureImageNoteLabel;
     protected System.Windows.Forms.GroupBox setTextureGroupBox1;
     protected System.Windows.Forms.GroupBox setTextureGroupBox2;
-    protected System.Windows.Forms.ComboBox setTexturePathTextbox;
+    protected System.Windows.Forms.ComboBox setTexturePathComboBox;
 }

@@ -214,7 +214,7 @@ public partial class basicGui : System.Windows.Forms.Form {
 
         setTextureGroupBox1 = new System.Windows.Forms.GroupBox();
         setTextureGroupBox2 = new System.Windows.Forms.GroupBox();
-        setTexturePathTextbox = new System.Windows.Forms.ComboBox();
+        setTexturePathComboBox = new System.Windows.Forms.ComboBox();
 
         setTextureGrid.SuspendLayout();
         setTextureShowUVGrid.SuspendLayout();
@@ -267,22 +267,22 @@ public partial class basicGui : System.Windows.Forms.Form {
         setTextureChooseImageFileGrid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
         setTextureChooseImageFileGrid.ColumnStyles.Add(new ColumnStyle());
         setTextureChooseImageFileGrid.Controls.Add(this.setTextureChooseFileButton, 1, 0);
-        setTextureChooseImageFileGrid.Controls.Add(this.setTexturePathTextbox, 0, 0);
+        setTextureChooseImageFileGrid.Controls.Add(this.setTexturePathComboBox, 0, 0);
         setTextureChooseImageFileGrid.Dock = System.Windows.Forms.DockStyle.Top;
         setTextureChooseImageFileGrid.RowCount = 1;
 
         // path to image file
-        setTexturePathTextbox.FormattingEnabled = true;
-        setTexturePathTextbox.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-        setTexturePathTextbox.AutoSize = true;
+        setTexturePathComboBox.FormattingEnabled = true;
+        setTexturePathComboBox.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+        setTexturePathComboBox.AutoSize = true;
         // The combo box starts with the same relative path loaded into the picture box, so the
         // preview and selection agree at startup; the path resolves against the process working
         // directory.
-        setTexturePathTextbox.Items.Add("Arts/default_texture.bmp");
+        setTexturePathComboBox.Items.Add("Arts/default_texture.bmp");
         // Setting SelectedIndex before attaching the handler keeps this initial selection from
         // firing setTextureSelectedIndexChanged.
-        setTexturePathTextbox.SelectedIndex = 0;
-        setTexturePathTextbox.SelectedIndexChanged += new System.EventHandler(this.setTextureSelectedIndexChanged);
+        setTexturePathComboBox.SelectedIndex = 0;
+        setTexturePathComboBox.SelectedIndexChanged += new System.EventHandler(this.setTextureSelectedIndexChanged);
         //
         // show texture in picturebox (texture with UV sample point)
         //

@@ -35,7 +35,7 @@ class TestForm : WindowsCsharpGUIapp4TV2.basicGui
     public TextBox PortBox => selfDrivingSimulatorPortTextBox;
     public Button StartStopButton => selfDrivingSimulatorStartStopButton;
     public templateEditPanel TexturePanel => setTexturePanel;
-    public ComboBox TexturePaths => setTexturePathTextbox;
+    public ComboBox TexturePaths => setTexturePathComboBox;
     public PictureBox TexturePicture => setTextureShowImgPictureBox;
     public TextBox UBox => setTextureTextboxU;
     public TextBox VBox => setTextureTextboxV;

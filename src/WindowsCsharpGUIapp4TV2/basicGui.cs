@@ -106,7 +106,7 @@ namespace WindowsCsharpGUIapp4TV2
                 dialog.Filter = "Image files|*.bmp;*.png;*.jpg;*.jpeg;*.gif;*.tif;*.tiff|All files|*.*";
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    setTexturePathTextbox.SelectedIndex = setTexturePathTextbox.Items.Add(dialog.FileName);
+                    setTexturePathComboBox.SelectedIndex = setTexturePathComboBox.Items.Add(dialog.FileName);
                 }
             }
         }
@@ -116,14 +116,14 @@ namespace WindowsCsharpGUIapp4TV2
             Image texture;
             try
             {
-                texture = new Bitmap((string)setTexturePathTextbox.SelectedItem);
+                texture = new Bitmap((string)setTexturePathComboBox.SelectedItem);
             }
             catch (Exception exception) when (exception is ArgumentException || exception is IOException || exception is OutOfMemoryException)
             {
-                errorProvider.SetError(setTexturePathTextbox, exception.Message);
+                errorProvider.SetError(setTexturePathComboBox, exception.Message);
                 return;
             }
-            errorProvider.SetError(setTexturePathTextbox, "");
+            errorProvider.SetError(setTexturePathComboBox, "");
             Image oldTexture = setTextureShowImgPictureBox.Image;
             setTextureShowImgPictureBox.Image = texture;
             oldTexture.Dispose();
