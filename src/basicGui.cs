@@ -118,9 +118,9 @@ public partial class basicGui : System.Windows.Forms.Form
             this.nodeInfor_Column1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             // The style is created here so that only the ID column is right aligned; the other
             // columns keep the grid's default.
-            DataGridViewCellStyle p = new DataGridViewCellStyle();
-            p.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            this.nodeInfor_Column1.DefaultCellStyle = p;
+            DataGridViewCellStyle nodeIdCellStyle = new DataGridViewCellStyle();
+            nodeIdCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.nodeInfor_Column1.DefaultCellStyle = nodeIdCellStyle;
             this.nodeInfor_Column1.HeaderText = "Node ID";
             this.nodeInfor_Column1.Name = "Column1";
             this.nodeInfor_Column1.ReadOnly = true;
@@ -279,9 +279,9 @@ public partial class basicGui : System.Windows.Forms.Form
             //
             this.elemInfor_Column1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             // Gets its own cell style so only the Element ID column is right aligned.
-            DataGridViewCellStyle p1 = new DataGridViewCellStyle();
-            p1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            this.elemInfor_Column1.DefaultCellStyle = p1;
+            DataGridViewCellStyle elemIdCellStyle = new DataGridViewCellStyle();
+            elemIdCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.elemInfor_Column1.DefaultCellStyle = elemIdCellStyle;
             this.elemInfor_Column1.HeaderText = "Element ID";
             this.elemInfor_Column1.Name = "Column1";
             this.elemInfor_Column1.ReadOnly = true;
