@@ -78,7 +78,7 @@ namespace WindowsCsharpGUIapp4TV2
             bool addressValid = IPAddress.TryParse(selfDrivingSimulatorIPTextBox.Text, out address);
             errorProvider.SetError(selfDrivingSimulatorIPTextBox, addressValid ? "" : "Enter an IP address.");
             int port;
-            bool portValid = readWholeNumber(selfDrivingSimulatorPortTextBox, 65535, "Enter a port from 1 to 65535.", out port);
+            bool portValid = readWholeNumber(selfDrivingSimulatorPortTextBox, IPEndPoint.MaxPort, "Enter a port from 1 to 65535.", out port);
             if (!addressValid || !portValid)
             {
                 return;
